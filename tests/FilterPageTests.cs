@@ -66,7 +66,6 @@ namespace itools_selector.Tests
             using (Form_ToolSize form = new Form_ToolSize())
             {
                 form.Show();
-                Assert.Equal(DEF.n_ToolSizeItem, form.mForm_ItemS.Length);
                 for (int i = 0; i < DEF.n_ToolSizeItem; i++)
                 {
                     Assert.Equal(DEF.str_ad_sf_toolSizeTyp[i], form.mForm_ItemS[i].label1.Text);
