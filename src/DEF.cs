@@ -108,8 +108,8 @@ namespace itools_selector
 		public static string[] str_ad_sF_structureS = new string[] { "ソリッド型", "ヘッド交換型", "チップ交換型", "ヘッド・チップ交換型"
 };
 
-		public static string[] str_ad_sF_structureS_sql = new string[] { "MANUFACTURER=0",
-  "MANUFACTURER=1", "MANUFACTURER=2", "MANUFACTURER=3"
+		public static string[] str_ad_sF_structureS_sql = new string[] { "STRUCTURE=0",
+  "STRUCTURE=1", "STRUCTURE=2", "STRUCTURE=3"
 };
 
 		public static string[] str_ad_sF_makerS = new string[] { "オーエスジー(OSG)", "日進工具（NS TOOL）", "三菱マテリアル（Mitsubishi Material）", "三菱日立ツール(Mitubishi Hitachi Tool)", "ユニオンツール（UNION TOOL)", "ジーベック (XEBEC TECHNOLOGY)", "TOWA", "ミスミ"
