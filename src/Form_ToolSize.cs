@@ -70,7 +70,7 @@ namespace itools_selector
             {
                 // += keeps each entry's own Top and adds the previous Top plus 35; from 0, with
                 // panel1 at 12, entries land at 12, 47, 82.
-                this.mForm_ItemS[j].Top += this.mForm_ItemS[j - 1].Top + 0x23;
+                this.mForm_ItemS[j].Top += this.mForm_ItemS[j - 1].Top + 35;
             }
             this.pictureBox1.BackColor = DEF.color_mainBackColor;
         }
@@ -137,7 +137,7 @@ namespace itools_selector
             this.groupBox_ToolBlade.Text = "刃数";
             this.groupBox_ToolBlade.MouseHover += new EventHandler(this.groupBox_ToolBlade_MouseHover);
             this.checkBox_All_ToolBlade.AutoSize = true;
-            this.checkBox_All_ToolBlade.Location = new Point(6, 0x16);
+            this.checkBox_All_ToolBlade.Location = new Point(6, 22);
             this.checkBox_All_ToolBlade.Name = "checkBox_All_ToolBlade";
             this.checkBox_All_ToolBlade.Size = new Size(67, 20);
             this.checkBox_All_ToolBlade.TabIndex = 4;
@@ -146,15 +146,15 @@ namespace itools_selector
             this.checkBox_All_ToolBlade.CheckedChanged += new EventHandler(this.checkBox_All_ToolBlade_CheckedChanged);
             this.panel1.Location = new Point(120, 12);
             this.panel1.Name = "panel1";
-            this.panel1.Size = new Size(0x49, 0x16);
+            this.panel1.Size = new Size(73, 22);
             this.panel1.TabIndex = 7;
             this.panel1.Visible = false;
             this.pictureBox1.BackColor = SystemColors.Control;
             this.pictureBox1.BackgroundImage = Properties.Resources.tool;
             this.pictureBox1.BackgroundImageLayout = ImageLayout.Zoom;
-            this.pictureBox1.Location = new Point(0x23f, 12);
+            this.pictureBox1.Location = new Point(575, 12);
             this.pictureBox1.Name = "pictureBox1";
-            this.pictureBox1.Size = new Size(0xee, 0x12b);
+            this.pictureBox1.Size = new Size(238, 299);
             this.pictureBox1.TabIndex = 8;
             this.pictureBox1.TabStop = false;
             this.pictureBox1.MouseEnter += new EventHandler(this.pictureBox1_MouseEnter);
@@ -165,46 +165,46 @@ namespace itools_selector
             this.panel2.Controls.Add(this.checkBox_ToolBlade1);
             this.panel2.Location = new Point(14, 46);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new Size(0x43, 0x8a);
+            this.panel2.Size = new Size(67, 138);
             this.panel2.TabIndex = 9;
             this.checkBox_ToolBlade5.AutoSize = true;
-            this.checkBox_ToolBlade5.Location = new Point(9, 0x6d);
+            this.checkBox_ToolBlade5.Location = new Point(9, 109);
             this.checkBox_ToolBlade5.Name = "checkBox_ToolBlade5";
-            this.checkBox_ToolBlade5.Size = new Size(0x33, 20);
+            this.checkBox_ToolBlade5.Size = new Size(51, 20);
             this.checkBox_ToolBlade5.TabIndex = 9;
             this.checkBox_ToolBlade5.Text = ">=5";
             this.checkBox_ToolBlade5.UseVisualStyleBackColor = true;
             this.checkBox_ToolBlade4.AutoSize = true;
-            this.checkBox_ToolBlade4.Location = new Point(9, 0x53);
+            this.checkBox_ToolBlade4.Location = new Point(9, 83);
             this.checkBox_ToolBlade4.Name = "checkBox_ToolBlade4";
-            this.checkBox_ToolBlade4.Size = new Size(0x23, 20);
+            this.checkBox_ToolBlade4.Size = new Size(35, 20);
             this.checkBox_ToolBlade4.TabIndex = 8;
             this.checkBox_ToolBlade4.Text = "4";
             this.checkBox_ToolBlade4.UseVisualStyleBackColor = true;
             this.checkBox_ToolBlade3.AutoSize = true;
-            this.checkBox_ToolBlade3.Location = new Point(9, 0x39);
+            this.checkBox_ToolBlade3.Location = new Point(9, 57);
             this.checkBox_ToolBlade3.Name = "checkBox_ToolBlade3";
-            this.checkBox_ToolBlade3.Size = new Size(0x23, 20);
+            this.checkBox_ToolBlade3.Size = new Size(35, 20);
             this.checkBox_ToolBlade3.TabIndex = 7;
             this.checkBox_ToolBlade3.Text = "3";
             this.checkBox_ToolBlade3.UseVisualStyleBackColor = true;
             this.checkBox_ToolBlade2.AutoSize = true;
-            this.checkBox_ToolBlade2.Location = new Point(9, 0x1f);
+            this.checkBox_ToolBlade2.Location = new Point(9, 31);
             this.checkBox_ToolBlade2.Name = "checkBox_ToolBlade2";
-            this.checkBox_ToolBlade2.Size = new Size(0x23, 20);
+            this.checkBox_ToolBlade2.Size = new Size(35, 20);
             this.checkBox_ToolBlade2.TabIndex = 6;
             this.checkBox_ToolBlade2.Text = "2";
             this.checkBox_ToolBlade2.UseVisualStyleBackColor = true;
             this.checkBox_ToolBlade1.AutoSize = true;
             this.checkBox_ToolBlade1.Location = new Point(9, 5);
             this.checkBox_ToolBlade1.Name = "checkBox_ToolBlade1";
-            this.checkBox_ToolBlade1.Size = new Size(0x23, 20);
+            this.checkBox_ToolBlade1.Size = new Size(35, 20);
             this.checkBox_ToolBlade1.TabIndex = 5;
             this.checkBox_ToolBlade1.Text = "1";
             this.checkBox_ToolBlade1.UseVisualStyleBackColor = true;
             base.AutoScaleDimensions = new SizeF(9f, 16f);
             base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new Size(0x339, 0x14f);
+            base.ClientSize = new Size(825, 335);
             base.Controls.Add(this.pictureBox1);
             base.Controls.Add(this.panel1);
             base.Controls.Add(this.groupBox_ToolBlade);

@@ -55,7 +55,7 @@ namespace itools_selector
             this.label1.AutoSize = true;
             this.label1.Location = new Point(3, 8);
             this.label1.Name = "label1";
-            this.label1.Size = new Size(0x2f, 0x10);
+            this.label1.Size = new Size(47, 16);
             this.label1.TabIndex = 0;
             this.label1.Text = "label1";
             this.textBox1.Location = new Point(160, 4);
