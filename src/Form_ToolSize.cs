@@ -56,13 +56,12 @@ namespace itools_selector
                 // DEF.image_toolS and DEF.str_ad_sf_toolSizeTyp each need at least
                 // DEF.n_ToolSizeItem entries.
                 this.mForm_ItemS[i].toolImage = DEF.image_toolS[i];
-                this.setForm<Form_ToolSize_Item>(ref this.mForm_ItemS[i]);
+                this.setForm(ref this.mForm_ItemS[i]);
                 this.mForm_ItemS[i].label1.Text = DEF.str_ad_sf_toolSizeTyp[i];
                 this.mForm_ItemS[i].Leave += new EventHandler(this.toolimage_undo);
                 // The sender must be a Form_ToolSize_Item, and its image replaces the drawing.
                 this.mForm_ItemS[i].RefreshEvent += delegate (object sender1, EventArgs e1) {
-                    Form_ToolSize_Item d = (Form_ToolSize_Item)sender1;
-                    this.pictureBox1.BackgroundImage = d.toolImage;
+                    this.pictureBox1.BackgroundImage = ((Form_ToolSize_Item)sender1).toolImage;
                 };
             }
             this.mForm_ItemS[0].Top = this.panel1.Top;
